@@ -19,6 +19,11 @@ internal sealed class _SmallBasicProgram
   
   private static Primitive frequency4;
   
+  private static void Main()
+  {
+    _Main();
+  }
+  
   [MethodImpl(MethodImplOptions.NoInlining)]
   internal static void _Main()
   {
