@@ -9,7 +9,7 @@ internal sealed class _SmallBasicProgram
   /// Holds the number of steps typed by the user, read as a number and compared against "3" and
   /// "4".
   /// </summary>
-  private static Primitive cores;
+  private static Primitive vselCount;
   
   private static Primitive frequency1;
   
@@ -38,10 +38,10 @@ internal sealed class _SmallBasicProgram
     TextWindow.WriteLine("If your smartphone has 3 Vsels, type 3 else type 4!!!");
     TextWindow.ForegroundColor = "white";
     TextWindow.WriteLine("Input how many Vsels your smartphone has:");
-    cores = TextWindow.ReadNumber();
+    vselCount = TextWindow.ReadNumber();
     // Any count other than 3 or 4 matches neither branch, so nothing is asked or printed and the
     // program goes straight to the footer.
-    if (Primitive.ConvertToBoolean(cores == "3"))
+    if (Primitive.ConvertToBoolean(vselCount == "3"))
     {
       TextWindow.WriteLine("Input your CPU frequency for Vsel 1:");
       frequency1 = TextWindow.ReadNumber();
@@ -54,9 +54,9 @@ internal sealed class _SmallBasicProgram
       TextWindow.WriteLine("Your ideal Vsel 2 is between " + frequency2 / 20D + " and " + (frequency2 / 20D + 4D));
       TextWindow.WriteLine("Your ideal Vsel 3 is between " + frequency3 / 20D + " and " + (frequency3 / 20D + 4D));
     }
-    // This is a separate if, not an else; the two tests cannot both hold because cores has a
+    // This is a separate if, not an else; the two tests cannot both hold because vselCount has a
     // single value.
-    if (Primitive.ConvertToBoolean(cores == "4"))
+    if (Primitive.ConvertToBoolean(vselCount == "4"))
     {
       TextWindow.WriteLine("Input your CPU frequency for Vsel 1:");
       frequency1 = TextWindow.ReadNumber();
